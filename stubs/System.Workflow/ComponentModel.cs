@@ -120,8 +120,6 @@ namespace System.Workflow.ComponentModel
         /// <summary>The listens that wait for an event.</summary>
         internal List<System.Workflow.Activities.ListenActivity> Listening { get; } = new List<System.Workflow.Activities.ListenActivity>();
 
-        internal bool IsClosed { get; private set; }
-
         internal void ExecuteActivity(Activity activity)
         {
             work.Enqueue(() =>
@@ -148,7 +146,6 @@ namespace System.Workflow.ComponentModel
         /// <summary>Ends the instance, as completed or as terminated: nothing of it runs or waits any more.</summary>
         internal void Close(bool terminated)
         {
-            IsClosed = true;
             work.Clear();
             Listening.Clear();
             closed(terminated);
@@ -156,7 +153,7 @@ namespace System.Workflow.ComponentModel
 
         internal void RunUntilIdle()
         {
-            while (!IsClosed && work.Count > 0)
+            while (work.Count > 0)
             {
                 work.Dequeue()();
             }
