@@ -51,8 +51,6 @@ namespace MIBERA
             }
         }
         
-        #region Activity1
-        
         public static System.Workflow.ComponentModel.DependencyProperty InitiatorProperty = System.Workflow.ComponentModel.DependencyProperty.Register("Initiator", typeof(string), typeof(MyWorkflow));
         
         public string Initiator
@@ -129,8 +127,6 @@ namespace MIBERA
         private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity8;
 
         private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity7;
-        #endregion
-        #region Activity3
         
         private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity9;
 
@@ -177,7 +173,6 @@ namespace MIBERA
         private System.Workflow.Activities.ListenActivity listenActivity4;
 
         private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity5;
-        #endregion
 
         private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity4;
         private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity3;
@@ -212,10 +207,7 @@ namespace MIBERA
 
         private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity11;
         
-        #region Activity5
-        
         private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity10;
-        #endregion
 
         /// <summary>
         /// The branches of this decision hold only employee steps and no listen. The workflow does
@@ -249,7 +241,6 @@ namespace MIBERA
 
         private System.Workflow.Activities.IfElseActivity ifElseActivity1;
         
-        #region Activity4
         /// <summary>
         /// Each form property below is registered under a name that also appears as a parameter in
         /// the list given to importPageActivity1. Keep the two names identical when renaming
@@ -270,8 +261,6 @@ namespace MIBERA
             }
         }
 
-        #endregion
-        #region Activity6
         public static System.Workflow.ComponentModel.DependencyProperty ctrlProductlistTextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlProductlistText", typeof(string), typeof(MyWorkflow));
         
         public string ctrlProductlistText
@@ -287,8 +276,6 @@ namespace MIBERA
             }
         }
 
-        #endregion
-        #region Activity7
         public static System.Workflow.ComponentModel.DependencyProperty chkDeleteProperty = System.Workflow.ComponentModel.DependencyProperty.Register("chkDelete", typeof(string), typeof(MyWorkflow));
         
         public string chkDelete
@@ -304,8 +291,6 @@ namespace MIBERA
             }
         }
 
-        #endregion
-        #region Activity11
         public static System.Workflow.ComponentModel.DependencyProperty wfTextBoxOnly15237Property = System.Workflow.ComponentModel.DependencyProperty.Register("wfTextBoxOnly15237", typeof(string), typeof(MyWorkflow));
         
         public string wfTextBoxOnly15237
@@ -321,8 +306,6 @@ namespace MIBERA
             }
         }
 
-        #endregion
-        #region Activity10
         public static System.Workflow.ComponentModel.DependencyProperty wfTextBoxOnly15236Property = System.Workflow.ComponentModel.DependencyProperty.Register("wfTextBoxOnly15236", typeof(string), typeof(MyWorkflow));
         
         public string wfTextBoxOnly15236
@@ -338,8 +321,6 @@ namespace MIBERA
             }
         }
 
-        #endregion
-        #region Activity9
         public static System.Workflow.ComponentModel.DependencyProperty wfTextBoxOnly15235Property = System.Workflow.ComponentModel.DependencyProperty.Register("wfTextBoxOnly15235", typeof(string), typeof(MyWorkflow));
         
         public string wfTextBoxOnly15235
@@ -355,8 +336,6 @@ namespace MIBERA
             }
         }
 
-        #endregion
-        #region Activity8
         public static System.Workflow.ComponentModel.DependencyProperty wfTextBoxOnly15234Property = System.Workflow.ComponentModel.DependencyProperty.Register("wfTextBoxOnly15234", typeof(string), typeof(MyWorkflow));
         
         public string wfTextBoxOnly15234
@@ -372,8 +351,6 @@ namespace MIBERA
             }
         }
 
-        #endregion
-        #region Activity2
         public static System.Workflow.ComponentModel.DependencyProperty wfTextBoxOnly15233Property = System.Workflow.ComponentModel.DependencyProperty.Register("wfTextBoxOnly15233", typeof(string), typeof(MyWorkflow));
         
         public string wfTextBoxOnly15233
@@ -388,8 +365,6 @@ namespace MIBERA
                 base.SetValue(MyWorkflow.wfTextBoxOnly15233Property, value);
             }
         }
-
-        #endregion
 
         /// <summary>
         /// This is added first to the root sequence, so it runs before any decision or reviewer
