@@ -475,7 +475,7 @@ namespace MIBERA
             // rejectDocumentActivity6
             // 
             this.rejectDocumentActivity6.ActionTitle = "Reject";
-            this.rejectDocumentActivity6.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity6.Document = null;
             this.rejectDocumentActivity6.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity6.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity6.Name = "rejectDocumentActivity6";
@@ -483,7 +483,7 @@ namespace MIBERA
             // approveDocumentActivity6
             // 
             this.approveDocumentActivity6.ActionTitle = "Approve";
-            this.approveDocumentActivity6.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity6.Document = null;
             this.approveDocumentActivity6.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity6.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity6.Name = "approveDocumentActivity6";
@@ -511,7 +511,7 @@ namespace MIBERA
             // rejectDocumentActivity5
             // 
             this.rejectDocumentActivity5.ActionTitle = "Reject";
-            this.rejectDocumentActivity5.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity5.Document = null;
             this.rejectDocumentActivity5.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity5.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity5.Name = "rejectDocumentActivity5";
@@ -519,7 +519,7 @@ namespace MIBERA
             // approveDocumentActivity5
             // 
             this.approveDocumentActivity5.ActionTitle = "Approve";
-            this.approveDocumentActivity5.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity5.Document = null;
             this.approveDocumentActivity5.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity5.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity5.Name = "approveDocumentActivity5";
@@ -535,7 +535,7 @@ namespace MIBERA
             // rejectDocumentActivity4
             // 
             this.rejectDocumentActivity4.ActionTitle = "Reject";
-            this.rejectDocumentActivity4.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity4.Document = null;
             this.rejectDocumentActivity4.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity4.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity4.Name = "rejectDocumentActivity4";
@@ -557,7 +557,7 @@ namespace MIBERA
             // approveDocumentActivity4
             // 
             this.approveDocumentActivity4.ActionTitle = "Approve";
-            this.approveDocumentActivity4.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity4.Document = null;
             this.approveDocumentActivity4.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity4.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity4.Name = "approveDocumentActivity4";
@@ -620,7 +620,7 @@ namespace MIBERA
             // rejectDocumentActivity7
             // 
             this.rejectDocumentActivity7.ActionTitle = "Reject";
-            this.rejectDocumentActivity7.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity7.Document = null;
             this.rejectDocumentActivity7.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity7.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity7.Name = "rejectDocumentActivity7";
@@ -628,7 +628,7 @@ namespace MIBERA
             // approveDocumentActivity7
             // 
             this.approveDocumentActivity7.ActionTitle = "Approve";
-            this.approveDocumentActivity7.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity7.Document = null;
             this.approveDocumentActivity7.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity7.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity7.Name = "approveDocumentActivity7";
@@ -644,7 +644,7 @@ namespace MIBERA
             // rejectDocumentActivity3
             // 
             this.rejectDocumentActivity3.ActionTitle = "Reject";
-            this.rejectDocumentActivity3.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity3.Document = null;
             this.rejectDocumentActivity3.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity3.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity3.Name = "rejectDocumentActivity3";
@@ -652,7 +652,7 @@ namespace MIBERA
             // approveDocumentActivity3
             // 
             this.approveDocumentActivity3.ActionTitle = "Approve";
-            this.approveDocumentActivity3.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity3.Document = null;
             this.approveDocumentActivity3.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity3.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity3.Name = "approveDocumentActivity3";
@@ -668,7 +668,7 @@ namespace MIBERA
             // rejectDocumentActivity2
             // 
             this.rejectDocumentActivity2.ActionTitle = "Reject";
-            this.rejectDocumentActivity2.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity2.Document = null;
             this.rejectDocumentActivity2.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity2.Name = "rejectDocumentActivity2";
@@ -676,7 +676,7 @@ namespace MIBERA
             // approveDocumentActivity2
             // 
             this.approveDocumentActivity2.ActionTitle = "Approve";
-            this.approveDocumentActivity2.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity2.Document = null;
             this.approveDocumentActivity2.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity2.Name = "approveDocumentActivity2";
@@ -692,7 +692,7 @@ namespace MIBERA
             // rejectDocumentActivity1
             // 
             this.rejectDocumentActivity1.ActionTitle = "Reject";
-            this.rejectDocumentActivity1.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity1.Document = null;
             this.rejectDocumentActivity1.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity1.Name = "rejectDocumentActivity1";
@@ -700,7 +700,7 @@ namespace MIBERA
             // approveDocumentActivity1
             // 
             this.approveDocumentActivity1.ActionTitle = "Approve";
-            this.approveDocumentActivity1.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity1.Document = null;
             this.approveDocumentActivity1.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity1.Name = "approveDocumentActivity1";
